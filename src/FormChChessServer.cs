@@ -133,11 +133,11 @@ namespace StartServer
 				// finds nothing and the save fails into the catch.
 				if("gameServer1" == sp1)
 				{
-					doc.Load("DdzServer.xml");
+					doc.Load("chChessServerConfigig1.xml");
 				}
 				if("gameServer2" == sp1)
 				{
-					doc.Load("DdzServer2.xml");
+					doc.Load("chChessServerConfigig2.xml");
 				}
 				XmlNode node = doc.SelectSingleNode("/www.fenrevio.net/group/main-server");
 				
@@ -147,18 +147,18 @@ namespace StartServer
 				node.ChildNodes[5].InnerText = this.tab3RoomTB.Text.Trim();
 				this.tab4RoomTB.Enabled = false;
 				
-				node.ChildNodes[7].InnerText = this.tab0RoomGTB.Text.Trim();
-				node.ChildNodes[8].InnerText = this.tab1RoomGTB.Text.Trim();
-				node.ChildNodes[9].InnerText = this.tab2RoomGTB.Text.Trim();
-				node.ChildNodes[10].InnerText = this.tab3RoomGTB.Text.Trim();
-				node.ChildNodes[11].InnerText = this.tab4RoomGTB.Text.Trim();
+				node.ChildNodes[2].Attributes["g"].Value = this.tab0RoomGTB.Text.Trim();
+				node.ChildNodes[3].Attributes["g"].Value = this.tab1RoomGTB.Text.Trim();
+				node.ChildNodes[4].Attributes["g"].Value = this.tab2RoomGTB.Text.Trim();
+				node.ChildNodes[5].Attributes["g"].Value = this.tab3RoomGTB.Text.Trim();
+				node.ChildNodes[6].Attributes["g"].Value = this.tab4RoomGTB.Text.Trim();
 				
 				//每局花费
-				node.ChildNodes[12].InnerText = this.tab0RoomCostGTB.Text.Trim();
-				node.ChildNodes[13].InnerText = this.tab1RoomCostGTB.Text.Trim();
-				node.ChildNodes[14].InnerText = this.tab2RoomCostGTB.Text.Trim();
-				node.ChildNodes[15].InnerText = this.tab3RoomCostGTB.Text.Trim();
-				node.ChildNodes[16].InnerText = this.tab4RoomCostGTB.Text.Trim();
+				node.ChildNodes[2].Attributes["costG"].Value = this.tab0RoomCostGTB.Text.Trim();
+				node.ChildNodes[3].Attributes["costG"].Value = this.tab1RoomCostGTB.Text.Trim();
+				node.ChildNodes[4].Attributes["costG"].Value = this.tab2RoomCostGTB.Text.Trim();
+				node.ChildNodes[5].Attributes["costG"].Value = this.tab3RoomCostGTB.Text.Trim();
+				node.ChildNodes[6].Attributes["costG"].Value = this.tab4RoomCostGTB.Text.Trim();
 				
 				
 				string debugLvl = "0";
@@ -175,7 +175,7 @@ namespace StartServer
 					debugLvl = "2";
 				}
 				
-				node.ChildNodes[20].InnerText = debugLvl;
+				node.ChildNodes[10].InnerText = debugLvl;
 				
 				// Written in milliseconds. The 3-second value is also the fallback when no button
 				// is checked.
@@ -193,17 +193,17 @@ namespace StartServer
 					sendFailTime = 3000;
 				}
 				
-				node.ChildNodes[21].InnerText = sendFailTime.ToString();
+				node.ChildNodes[11].InnerText = sendFailTime.ToString();
 				
-				node.ChildNodes[22].InnerText = this.costUTB.Text.Trim();
+				node.ChildNodes[12].InnerText = this.costUTB.Text.Trim();
 				
 				if("gameServer1" == sp1)
 				{
-					doc.Save("chChessServer.xml");
+					doc.Save("chChessServerConfigig1.xml");
 				}
 				if("gameServer2" == sp1)
 				{
-					doc.Save("chChessServer2.xml");
+					doc.Save("chChessServerConfigig2.xml");
 				}
 			
 				System.Windows.Forms.MessageBox.Show("保存成功!", "消息");
