@@ -28,13 +28,11 @@ namespace StartServer
 		   	{
 
 				XmlDocument doc = new XmlDocument();
-				int num = 1;
 				// sp1 minus "gameServer" must parse as an integer. For example, "gameServer2"
 				// gives 2 and the file "chChessServerConfigig2.xml". A non-numeric rest throws and
 				// ends up in the catch below.
-				string text = sp1.Replace("gameServer", "");
-				num = Convert.ToInt32(text);
-				string filename = "chChessServerConfigig" + num.ToString() + ".xml";
+				int serverNum = Convert.ToInt32(sp1.Replace("gameServer", ""));
+				string filename = "chChessServerConfigig" + serverNum.ToString() + ".xml";
 				doc.Load(filename);
 				XmlNode node = doc.SelectSingleNode("/www.fenrevio.net/group/main-server");
 				
